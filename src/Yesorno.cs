@@ -1,0 +1,58 @@
+using UnityEngine;
+
+public class Yesorno : MonoBehaviour {
+
+	private float scalex = 100;
+	private float scaley = 100;
+	public float sconstx = 2f;
+	public float sconsty = 2f;
+	public float height;
+	public float width;
+	public float a;
+	public int counterklick = 0;
+	GUIStyle styleTime = new GUIStyle();
+	GUIStyle styleTime2 = new GUIStyle();
+	GUIStyle styleTime3 = new GUIStyle();
+	public int size = 1;
+	public int size2 = 1;
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// scalex follows the screen height and scaley the width; a 1080-pixel height with sconstx
+		// 2 gives a 540-pixel bar.
+		scalex = Screen.height / sconstx;
+		scaley = Screen.width / sconsty;
+		styleTime.fontSize = Screen.width / size;
+		styleTime.normal.textColor = Color.red;
+
+	}
+	void OnGUI () {
+		// The style is rebuilt every GUI pass, so the font tracks screen width; size must stay
+		// non-zero.
+		styleTime.fontSize = Screen.width / size;
+		styleTime.normal.textColor = Color.red;
+		styleTime2.normal.textColor = Color.green;
+		styleTime2.fontSize = Screen.width / size2;
+		styleTime3.normal.textColor = Color.green;
+		styleTime3.fontSize = Screen.width / size;
+		if (GUI.Button(new Rect(Screen.width / 2 - scaley, Screen.height - scalex, Screen.width / 2, scalex), "Нажать тут"))
+		{
+			// The int overload excludes the upper bound, so a is always 0 or 1.
+			a = Random.Range(0, 2);
+			counterklick = counterklick +1;
+		}
+		GUI.Box(new Rect(Screen.width / 2, Screen.height - scalex, Screen.width / 2, scalex), "Колличество нажатий:" + counterklick);
+		
+		
+		// a starts at 0, so "Yes" shows before the first press.
+		if(a == 0){
+			GUI.Label(new Rect(Screen.width / 2 - scaley/2, Screen.height / height - scalex, scaley, scalex), "Yes", styleTime3);
+		}
+		if(a == 1){
+			GUI.Label(new Rect(Screen.width / 2 - scaley/2, Screen.height / height - scalex, scaley, scalex), "NO", styleTime);
+		}
+	}
+}
