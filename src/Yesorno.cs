@@ -10,9 +10,9 @@ public class Yesorno : MonoBehaviour {
 	public float width;
 	public float a;
 	public int counterklick = 0;
-	GUIStyle styleTime = new GUIStyle();
+	GUIStyle styleNo = new GUIStyle();
 	GUIStyle styleTime2 = new GUIStyle();
-	GUIStyle styleTime3 = new GUIStyle();
+	GUIStyle styleYes = new GUIStyle();
 	public int size = 1;
 	public int size2 = 1;
 	void Start () {
@@ -25,19 +25,19 @@ public class Yesorno : MonoBehaviour {
 		// 2 gives a 540-pixel bar.
 		scalex = Screen.height / sconstx;
 		scaley = Screen.width / sconsty;
-		styleTime.fontSize = Screen.width / size;
-		styleTime.normal.textColor = Color.red;
+		styleNo.fontSize = Screen.width / size;
+		styleNo.normal.textColor = Color.red;
 
 	}
 	void OnGUI () {
 		// The style is rebuilt every GUI pass, so the font tracks screen width; size must stay
 		// non-zero.
-		styleTime.fontSize = Screen.width / size;
-		styleTime.normal.textColor = Color.red;
+		styleNo.fontSize = Screen.width / size;
+		styleNo.normal.textColor = Color.red;
 		styleTime2.normal.textColor = Color.green;
 		styleTime2.fontSize = Screen.width / size2;
-		styleTime3.normal.textColor = Color.green;
-		styleTime3.fontSize = Screen.width / size;
+		styleYes.normal.textColor = Color.green;
+		styleYes.fontSize = Screen.width / size;
 		if (GUI.Button(new Rect(Screen.width / 2 - scaley, Screen.height - scalex, Screen.width / 2, scalex), "Нажать тут"))
 		{
 			// The int overload excludes the upper bound, so a is always 0 or 1.
@@ -49,10 +49,10 @@ public class Yesorno : MonoBehaviour {
 		
 		// a starts at 0, so "Yes" shows before the first press.
 		if(a == 0){
-			GUI.Label(new Rect(Screen.width / 2 - scaley/2, Screen.height / height - scalex, scaley, scalex), "Yes", styleTime3);
+			GUI.Label(new Rect(Screen.width / 2 - scaley/2, Screen.height / height - scalex, scaley, scalex), "Yes", styleYes);
 		}
 		if(a == 1){
-			GUI.Label(new Rect(Screen.width / 2 - scaley/2, Screen.height / height - scalex, scaley, scalex), "NO", styleTime);
+			GUI.Label(new Rect(Screen.width / 2 - scaley/2, Screen.height / height - scalex, scaley, scalex), "NO", styleNo);
 		}
 	}
 }
