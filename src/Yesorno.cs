@@ -2,8 +2,8 @@ using UnityEngine;
 
 public class Yesorno : MonoBehaviour {
 
-	private float scalex = 100;
-	private float scaley = 100;
+	private float barHeight = 100;
+	private float barWidth = 100;
 	public float sconstx = 2f;
 	public float sconsty = 2f;
 	public float height;
@@ -21,10 +21,9 @@ public class Yesorno : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// scalex follows the screen height and scaley the width; a 1080-pixel height with sconstx
-		// 2 gives a 540-pixel bar.
-		scalex = Screen.height / sconstx;
-		scaley = Screen.width / sconsty;
+		// A 1080-pixel height with sconstx 2 gives a 540-pixel bar.
+		barHeight = Screen.height / sconstx;
+		barWidth = Screen.width / sconsty;
 		styleNo.fontSize = Screen.width / size;
 		styleNo.normal.textColor = Color.red;
 
@@ -38,21 +37,21 @@ public class Yesorno : MonoBehaviour {
 		styleTime2.fontSize = Screen.width / size2;
 		styleYes.normal.textColor = Color.green;
 		styleYes.fontSize = Screen.width / size;
-		if (GUI.Button(new Rect(Screen.width / 2 - scaley, Screen.height - scalex, Screen.width / 2, scalex), "Нажать тут"))
+		if (GUI.Button(new Rect(Screen.width / 2 - barWidth, Screen.height - barHeight, Screen.width / 2, barHeight), "Нажать тут"))
 		{
 			// The int overload excludes the upper bound, so a is always 0 or 1.
 			a = Random.Range(0, 2);
 			counterklick = counterklick +1;
 		}
-		GUI.Box(new Rect(Screen.width / 2, Screen.height - scalex, Screen.width / 2, scalex), "Колличество нажатий:" + counterklick);
+		GUI.Box(new Rect(Screen.width / 2, Screen.height - barHeight, Screen.width / 2, barHeight), "Колличество нажатий:" + counterklick);
 		
 		
 		// a starts at 0, so "Yes" shows before the first press.
 		if(a == 0){
-			GUI.Label(new Rect(Screen.width / 2 - scaley/2, Screen.height / height - scalex, scaley, scalex), "Yes", styleYes);
+			GUI.Label(new Rect(Screen.width / 2 - barWidth/2, Screen.height / height - barHeight, barWidth, barHeight), "Yes", styleYes);
 		}
 		if(a == 1){
-			GUI.Label(new Rect(Screen.width / 2 - scaley/2, Screen.height / height - scalex, scaley, scalex), "NO", styleNo);
+			GUI.Label(new Rect(Screen.width / 2 - barWidth/2, Screen.height / height - barHeight, barWidth, barHeight), "NO", styleNo);
 		}
 	}
 }
